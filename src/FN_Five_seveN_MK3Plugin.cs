@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 using System.IO;
@@ -13,6 +14,8 @@ namespace ElreBex.FN_Five_seveN_MK3
 
     public partial class FN_Five_seveN_MK3Plugin : BaseUnityPlugin
     {
+        internal new static ManualLogSource Logger;
+
         /// <summary>
         /// Resolved once from the plugin DLL's own location, so assets are looked up in the folder
         /// holding the DLL wherever the plugin is installed.
