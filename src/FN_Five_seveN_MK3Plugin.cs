@@ -32,7 +32,7 @@ namespace ElreBex.FN_Five_seveN_MK3
         private void LoadAssets()
         {
             Harmony.CreateAndPatchAll(
-                System.Reflection.Assembly.GetExecutingAssembly(),
+                Assembly.GetExecutingAssembly(),
                 "ElreBex.FN_Five_seveN_MK3");
             // Harmony patches are applied first so they are already in place before the loader
             // reads this folder.
